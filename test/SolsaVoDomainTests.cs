@@ -17,10 +17,10 @@ namespace Zalvotia.Ics.SolsaVo.Tests
             using var application = AbpApplicationFactory.Create<SolsaVoDomainModule>();
             application.Initialize();
 
-            var order = application.Modules.Select(m => m.Type).ToList();
-            var self = order.IndexOf(typeof(SolsaVoDomainModule));
-            Assert.InRange(order.IndexOf(typeof(AbpDddDomainModule)), 0, self - 1);
-            Assert.InRange(order.IndexOf(typeof(SolsaVoDomainSharedModule)), 0, self - 1);
+            var modules = application.Modules.Select(m => m.Type).ToList();
+            var self = modules.IndexOf(typeof(SolsaVoDomainModule));
+            Assert.InRange(modules.IndexOf(typeof(AbpDddDomainModule)), 0, self - 1);
+            Assert.InRange(modules.IndexOf(typeof(SolsaVoDomainSharedModule)), 0, self - 1);
             Assert.NotNull(application.ServiceProvider.GetService<SolsaVoSettingDefinitionProvider>());
 
             application.Shutdown();
