@@ -12,16 +12,16 @@ public class DgzOrderDetail : Entity
     public long DetailID { get; set; }
     public long OrderID { get; set; }
     public int PileType { get; set; }
-    [MaxLength(64)]
+    [MaxLength(SolsaVoDbProperties.MaxLenght_Code)]
     public string PileLength { get; set; }
     public DateTime OrderTime { get; set; }
     public int OrderCount { get; set; }
-    [MaxLength(1024)]
+    [MaxLength(SolsaVoDbProperties.MaxLength_Text)]
     public string Remark { get; set; }
     public DateTime LastUpdateTime { get; set; }
-    [MaxLength(64)]
+    [MaxLength(SolsaVoDbProperties.MaxLenght_Code)]
     public string CreateUser { get; set; }
-    [MaxLength(64)]
+    [MaxLength(SolsaVoDbProperties.MaxLenght_Code)]
     public string UpdateUser { get; set; }
 
     /// <summary>

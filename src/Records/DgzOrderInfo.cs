@@ -11,19 +11,19 @@ namespace Zalvotia.Ics.SolsaVo.Records;
 public class DgzOrderInfo : Entity
 {
     public long OrderID { get; set; }
-    [MaxLength(64)]
+    [MaxLength(SolsaVoDbProperties.MaxLenght_Code)]
     public string OrderNo { get; set; }
     public int PileType { get; set; }
-    [MaxLength(64)]
+    [MaxLength(SolsaVoDbProperties.MaxLenght_Code)]
     public string PileLength { get; set; }
     public DateTime OrderTime { get; set; }
     public int OrderCount { get; set; }
-    [MaxLength(1024)]
+    [MaxLength(SolsaVoDbProperties.MaxLength_Text)]
     public string Remark { get; set; }
     public DateTime LastUpdateTime { get; set; }
-    [MaxLength(64)]
+    [MaxLength(SolsaVoDbProperties.MaxLenght_Code)]
     public string CreateUser { get; set; }
-    [MaxLength(64)]
+    [MaxLength(SolsaVoDbProperties.MaxLenght_Code)]
     public string UpdateUser { get; set; }
     public int Status { get; set; }
     /// <summary>
@@ -31,7 +31,7 @@ public class DgzOrderInfo : Entity
     /// </summary>
     public DateTime StartTIme { get; set; }
     public DateTime EndTIme { get; set; }
-    [MaxLength(256)]
+    [MaxLength(SolsaVoDbProperties.MaxLength_Name)]
     public string OrderCompany { get; set; }
     /// <summary>
     /// Project, unit and part IDs are stored alongside their names; both must be updated together
@@ -40,11 +40,11 @@ public class DgzOrderInfo : Entity
     public Guid ProjectId { get; set; }
     public Guid UnitProjectId { get; set; }
     public Guid PartProjectId { get; set; }
-    [MaxLength(256)]
+    [MaxLength(SolsaVoDbProperties.MaxLength_Name)]
     public string ProjectName { get; set; }
-    [MaxLength(256)]
+    [MaxLength(SolsaVoDbProperties.MaxLength_Name)]
     public string UnitProjectName { get; set; }
-    [MaxLength(256)]
+    [MaxLength(SolsaVoDbProperties.MaxLength_Name)]
     public string PartProjectName { get; set; }
     /// <summary>
     /// Key is OrderID only; OrderNo is a separate human-facing number and is not used for identity.

@@ -11,51 +11,51 @@ namespace Zalvotia.Ics.SolsaVo.Records;
 public class DgzPilePipe : Entity
 {
     public long PilePipeID { get; set; }
-    [MaxLength(64)]
+    [MaxLength(SolsaVoDbProperties.MaxLenght_Code)]
     public string  PipeNo { get; set; }
     /// <summary>
     /// MaxLength on a long has no effect on validation of the number.
     /// </summary>
-    [MaxLength(64)]
+    [MaxLength(SolsaVoDbProperties.MaxLenght_Code)]
     public long OrderID { get; set; }
-    [MaxLength(256)]
+    [MaxLength(SolsaVoDbProperties.MaxLength_Name)]
     public string ProjectName { get; set; }
-    [MaxLength(256)]
+    [MaxLength(SolsaVoDbProperties.MaxLength_Name)]
     public string SubProjectName { get; set; }
     /// <summary>
     /// PileType is a string here, while the order entities store it as an int, so values need
     /// converting between them.
     /// </summary>
-    [MaxLength(64)]
+    [MaxLength(SolsaVoDbProperties.MaxLenght_Code)]
     public string PileType { get; set; }
-    [MaxLength(64)]
+    [MaxLength(SolsaVoDbProperties.MaxLenght_Code)]
     public string PileLength { get; set; }
     public DateTime MergeTime { get; set; }
     public DateTime FactoryTime { get; set; }
     public int Status { get; set; }
     public DateTime CreateTime { get; set; }
     public DateTime LastUpdateTime { get; set; }
-    [MaxLength(64)]
+    [MaxLength(SolsaVoDbProperties.MaxLenght_Code)]
     public string CreateUser { get; set; }
-    [MaxLength(64)]
+    [MaxLength(SolsaVoDbProperties.MaxLenght_Code)]
     public string UpdateUser { get; set; }
     public Guid ProjectID { get; set; }
     public Guid SubProjectID { get; set; }
-    [MaxLength(64)]
+    [MaxLength(SolsaVoDbProperties.MaxLenght_Code)]
     public string OrderNo { get; set; }
     /// <summary>
     /// Grouting and factory times are non-nullable, so a missing date reads as DateTime.MinValue.
     /// </summary>
     public DateTime GroutingTime { get; set; }
     public Guid ProjectInfoID { get; set; }
-    [MaxLength(256)]
+    [MaxLength(SolsaVoDbProperties.MaxLength_Name)]
     public string ProjectInfoName { get; set; }
     /// <summary>
     /// 3-day and 7-day grouting results are kept as text up to 64 characters, not numbers.
     /// </summary>
-    [MaxLength(64)]
+    [MaxLength(SolsaVoDbProperties.MaxLenght_Code)]
     public string Grouting3Day { get; set; }
-    [MaxLength(64)]
+    [MaxLength(SolsaVoDbProperties.MaxLenght_Code)]
     public string Grouting7Day { get; set; }
     public long OrderDetailID { get; set; }
     /// <summary>
