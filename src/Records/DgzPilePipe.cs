@@ -12,7 +12,7 @@ public class DgzPilePipe : Entity
 {
     public long PilePipeID { get; set; }
     [MaxLength(SolsaVoDbProperties.MaxLenght_Code)]
-    public string  PipeNo { get; set; }
+    public string PipeNo { get; set; }
     /// <summary>
     /// MaxLength on a long has no effect on validation of the number.
     /// </summary>
